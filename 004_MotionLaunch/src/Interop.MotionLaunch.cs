@@ -47,3 +47,30 @@ namespace MotionLaunch
         void MeasureLine();
     }
 }
+
+namespace MotionLaunch
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport()]
+    [Guid("615D2039-CDD9-49B8-853B-730006695FF7")]
+    [CoClass(typeof(LaunchMonClass))]
+    public interface LaunchMon : _LaunchMon, __LaunchMon_Event
+    {
+    }
+
+    [ComImport()]
+    [Guid("A68CD944-DC01-47E5-AAC1-372ED2770FFE")]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface __LaunchMon
+    {
+    }
+
+    [ComEventInterface(typeof(__LaunchMon), typeof(__LaunchMon_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface __LaunchMon_Event
+    {
+    }
+}

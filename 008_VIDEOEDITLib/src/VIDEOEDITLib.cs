@@ -140,6 +140,10 @@ namespace VIDEOEDITLib
         /// </summary>
         [DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void AboutBox();
+        public virtual extern event _DVideoEditEvents_CompleteEventHandler Complete;
+        public virtual extern event _DVideoEditEvents_ProcessingEventHandler Processing;
+        public virtual extern event _DVideoEditEvents_MPEGStatusChangedEventHandler MPEGStatusChanged;
+        public virtual extern event _DVideoEditEvents_OnPlayingEventHandler OnPlaying;
     }
 
     /// <summary>
@@ -160,5 +164,50 @@ namespace VIDEOEDITLib
         public virtual extern string FindWMVProfileName(short index);
         [DispId(5), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool IsAudioOnly(short iIndex);
+    }
+
+    [ComImport, Guid("68F9B425-6EA2-4365-A956-83B5A396EBBF"), CoClass(typeof(VideoEditClass))]
+    public interface VideoEdit : _DVideoEdit, _DVideoEditEvents_Event
+    {
+    }
+
+    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    public interface _DVideoEditEvents_Event
+    {
+        event _DVideoEditEvents_CompleteEventHandler Complete;
+        event _DVideoEditEvents_ProcessingEventHandler Processing;
+        event _DVideoEditEvents_MPEGStatusChangedEventHandler MPEGStatusChanged;
+        event _DVideoEditEvents_OnPlayingEventHandler OnPlaying;
+    }
+
+    /// <summary>
+    /// No file gives this interface's GUID, so it is declared without ComImport; the class
+    /// above still binds its members by DispId.
+    /// </summary>
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface IWMVProfiles
+    {
+        [DispId(2)]
+        short FindWMVProfile([In, MarshalAs(UnmanagedType.BStr)] string strProfile);
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string FindWMVProfileDesc(short index);
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string FindWMVProfileName(short index);
+        [DispId(5)]
+        bool IsAudioOnly(short iIndex);
+    }
+
+    [CoClass(typeof(WMVProfilesClass))]
+    public interface WMVProfiles : IWMVProfiles
+    {
+    }
+
+    /// <summary>
+    /// Effect identifiers for AddEffect; no file names its values.
+    /// </summary>
+    public enum MYEFFECT
+    {
     }
 }

@@ -113,5 +113,101 @@ namespace MotionPlayerOcx
         public virtual extern string MPL_GetCode([In, MarshalAs(UnmanagedType.BStr)] string MyTitle, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string KeyLokCode);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x600300b1)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object MPL_DisplayLaunchMonitor([In] bool onOrOff);
+        public virtual extern event __MotionPlayer_VideoEndEventHandler VideoEnd;
+        public virtual extern event __MotionPlayer_MouseDownEventHandler MouseDown;
+        public virtual extern event __MotionPlayer_MouseUpEventHandler MouseUp;
+        public virtual extern event __MotionPlayer_MouseMoveEventHandler MouseMove;
+        public virtual extern event __MotionPlayer_FullScreenLostEventHandler FullScreenLost;
+        public virtual extern event __MotionPlayer_LessonCompressionCompleteEventHandler LessonCompressionComplete;
+        public virtual extern event __MotionPlayer_LessonCompressionProgressEventHandler LessonCompressionProgress;
+    }
+}
+
+namespace MotionPlayerOcx
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("80603B82-C71B-461E-9BF1-D9D2B78DFA9F"), CoClass(typeof(MotionPlayerClass))]
+    public interface MotionPlayer : _MotionPlayer, __MotionPlayer_Event
+    {
+    }
+
+    [ComEventInterface(typeof(__MotionPlayer), typeof(__MotionPlayer_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    public interface __MotionPlayer_Event
+    {
+        event __MotionPlayer_VideoEndEventHandler VideoEnd;
+        event __MotionPlayer_MouseDownEventHandler MouseDown;
+        event __MotionPlayer_MouseUpEventHandler MouseUp;
+        event __MotionPlayer_MouseMoveEventHandler MouseMove;
+        event __MotionPlayer_FullScreenLostEventHandler FullScreenLost;
+        event __MotionPlayer_LessonCompressionCompleteEventHandler LessonCompressionComplete;
+        event __MotionPlayer_LessonCompressionProgressEventHandler LessonCompressionProgress;
+    }
+
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class __MotionPlayer_SinkHelper : __MotionPlayer
+    {
+        public __MotionPlayer_VideoEndEventHandler m_VideoEndDelegate;
+        public __MotionPlayer_MouseDownEventHandler m_MouseDownDelegate;
+        public __MotionPlayer_MouseUpEventHandler m_MouseUpDelegate;
+        public __MotionPlayer_MouseMoveEventHandler m_MouseMoveDelegate;
+        public __MotionPlayer_FullScreenLostEventHandler m_FullScreenLostDelegate;
+        public __MotionPlayer_LessonCompressionCompleteEventHandler m_LessonCompressionCompleteDelegate;
+        public __MotionPlayer_LessonCompressionProgressEventHandler m_LessonCompressionProgressDelegate;
+        public int m_dwCookie;
+
+        internal __MotionPlayer_SinkHelper()
+        {
+            m_dwCookie = 0;
+        }
+
+        public void VideoEnd() { if (m_VideoEndDelegate != null) m_VideoEndDelegate(); }
+        public void MouseDown(ref short Button, ref short Shift, ref float x, ref float y) { if (m_MouseDownDelegate != null) m_MouseDownDelegate(ref Button, ref Shift, ref x, ref y); }
+        public void MouseUp(ref short Button, ref short Shift, ref float x, ref float y) { if (m_MouseUpDelegate != null) m_MouseUpDelegate(ref Button, ref Shift, ref x, ref y); }
+        public void MouseMove(ref short Button, ref short Shift, ref float x, ref float y) { if (m_MouseMoveDelegate != null) m_MouseMoveDelegate(ref Button, ref Shift, ref x, ref y); }
+        public void FullScreenLost() { if (m_FullScreenLostDelegate != null) m_FullScreenLostDelegate(); }
+        public void LessonCompressionComplete() { if (m_LessonCompressionCompleteDelegate != null) m_LessonCompressionCompleteDelegate(); }
+        public void LessonCompressionProgress() { if (m_LessonCompressionProgressDelegate != null) m_LessonCompressionProgressDelegate(); }
+    }
+
+    internal sealed partial class __MotionPlayer_EventProvider
+    {
+        event __MotionPlayer_VideoEndEventHandler __MotionPlayer_Event.VideoEnd { add { add_VideoEnd(value); } remove { RemoveSink(h => h.m_VideoEndDelegate, value); } }
+        event __MotionPlayer_MouseDownEventHandler __MotionPlayer_Event.MouseDown { add { add_MouseDown(value); } remove { RemoveSink(h => h.m_MouseDownDelegate, value); } }
+        event __MotionPlayer_MouseUpEventHandler __MotionPlayer_Event.MouseUp { add { add_MouseUp(value); } remove { RemoveSink(h => h.m_MouseUpDelegate, value); } }
+        event __MotionPlayer_MouseMoveEventHandler __MotionPlayer_Event.MouseMove { add { add_MouseMove(value); } remove { RemoveSink(h => h.m_MouseMoveDelegate, value); } }
+        event __MotionPlayer_FullScreenLostEventHandler __MotionPlayer_Event.FullScreenLost { add { add_FullScreenLost(value); } remove { remove_FullScreenLost(value); } }
+        event __MotionPlayer_LessonCompressionCompleteEventHandler __MotionPlayer_Event.LessonCompressionComplete { add { add_LessonCompressionComplete(value); } remove { remove_LessonCompressionComplete(value); } }
+        event __MotionPlayer_LessonCompressionProgressEventHandler __MotionPlayer_Event.LessonCompressionProgress { add { add_LessonCompressionProgress(value); } remove { remove_LessonCompressionProgress(value); } }
+
+        /// <summary>
+        /// The same steps as remove_FullScreenLost for the events that have no remove_ method of
+        /// their own: the first sink whose delegate equals the handler is unadvised.
+        /// </summary>
+        private void RemoveSink(System.Func<__MotionPlayer_SinkHelper, System.Delegate> field, System.Delegate handler)
+        {
+            lock (this)
+            {
+                if (m_aEventSinkHelpers == null)
+                    return;
+                int count = m_aEventSinkHelpers.Count;
+                for (int index = 0; index < count; index++)
+                {
+                    __MotionPlayer_SinkHelper helper = (__MotionPlayer_SinkHelper)m_aEventSinkHelpers[index];
+                    if (field(helper) != null && field(helper).Equals(handler))
+                    {
+                        m_aEventSinkHelpers.RemoveAt(index);
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        if (count <= 1)
+                        {
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
     }
 }

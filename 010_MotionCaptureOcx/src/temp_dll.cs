@@ -182,7 +182,7 @@ namespace MotionCaptureOcx
 
 
     // Wrapper class for handling the server's events
-    internal sealed class __MotionCapture_EventProvider : MotionCaptureOcx.__MotionCapture_Event, System.IDisposable
+    internal sealed partial class __MotionCapture_EventProvider : MotionCaptureOcx.__MotionCapture_Event, System.IDisposable
     {
 
         // IConnectionPointContainer instance

@@ -79,6 +79,27 @@ namespace AudioTriggerOCX
             }
         }
 
+        event __AudioTrigger_AudioTriggerEventHandler __AudioTrigger_Event.AudioTrigger
+        {
+            add { add_AudioTrigger(value); }
+            remove { remove_AudioTrigger(value); }
+        }
+
+        private void Cleanup()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (__AudioTrigger_SinkHelper helper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
         public __AudioTrigger_EventProvider(object container)
         {
             // A container without IConnectionPointContainer throws InvalidCastException here.

@@ -19,6 +19,7 @@ namespace AudioTriggerOCX
         public virtual extern void stopMonitor();
         [DispId(0x6003000e), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void monitorSound();
+        public virtual extern event __AudioTrigger_AudioTriggerEventHandler AudioTrigger;
     }
 
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
@@ -75,4 +76,20 @@ namespace AudioTriggerOCX
 
     [ComVisible(false)]
     public delegate void __AudioTrigger_AudioTriggerEventHandler();
+}
+
+namespace AudioTriggerOCX
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("1D41CE0E-47F1-44ED-A57B-2979006FDFCA"), CoClass(typeof(AudioTriggerClass))]
+    public interface AudioTrigger : _AudioTrigger, __AudioTrigger_Event
+    {
+    }
+
+    [ComEventInterface(typeof(__AudioTrigger), typeof(__AudioTrigger_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    public interface __AudioTrigger_Event
+    {
+        event __AudioTrigger_AudioTriggerEventHandler AudioTrigger;
+    }
 }
