@@ -17,6 +17,24 @@ namespace VIDEOCAPXLib
   {
     
     /// <summary>
+    /// The control's properties that the program sets. No file gives their DispIds, so they carry
+    /// none; their types follow the values the program assigns.
+    /// </summary>
+    string CapFilename { get; set; }
+    bool Preview { get; set; }
+    bool PreviewScale { get; set; }
+    bool PreviewAudio { get; set; }
+    bool CaptureAudio { get; set; }
+    bool Connected { get; set; }
+    int VideoDeviceIndex { get; set; }
+    int AudioDeviceIndex { get; set; }
+    int VideoCodecIndex { get; set; }
+    int MasterStream { get; set; }
+    int CaptureRate { get; set; }
+    int DebugMode { get; set; }
+    vcxUseVideoFilterEnum UseVideoFilter { get; set; }
+    
+    /// <summary>
     /// Declaration order does not follow DispId order; 123 and 124 appear right after 67. Keep the
     /// sequence as it stands, because it fixes the vtable layout, not the numeric order.
     /// </summary>
@@ -875,6 +893,84 @@ namespace VIDEOCAPXLib
   public class VideoCapXClass : _DVideoCapX, VideoCapX, _DVideoCapXEvents_Event
   {
     
+    public virtual extern string CapFilename
+    {
+      [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get;
+      [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set;
+    }
+    
+    public virtual extern bool Preview
+    {
+      [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get;
+      [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set;
+    }
+    
+    public virtual extern bool PreviewScale
+    {
+      [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get;
+      [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set;
+    }
+    
+    public virtual extern bool PreviewAudio
+    {
+      [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get;
+      [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set;
+    }
+    
+    public virtual extern bool CaptureAudio
+    {
+      [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get;
+      [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set;
+    }
+    
+    public virtual extern bool Connected
+    {
+      [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get;
+      [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set;
+    }
+    
+    public virtual extern int VideoDeviceIndex
+    {
+      [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get;
+      [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set;
+    }
+    
+    public virtual extern int AudioDeviceIndex
+    {
+      [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get;
+      [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set;
+    }
+    
+    public virtual extern int VideoCodecIndex
+    {
+      [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get;
+      [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set;
+    }
+    
+    public virtual extern int MasterStream
+    {
+      [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get;
+      [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set;
+    }
+    
+    public virtual extern int CaptureRate
+    {
+      [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get;
+      [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set;
+    }
+    
+    public virtual extern int DebugMode
+    {
+      [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get;
+      [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set;
+    }
+    
+    public virtual extern vcxUseVideoFilterEnum UseVideoFilter
+    {
+      [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get;
+      [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set;
+    }
+    
     /// <summary>
     /// extern with InternalCall means there is no managed body; the runtime sends each call to the
     /// COM object. DispIds and signatures must match _DVideoCapX exactly.
@@ -1611,5 +1707,14 @@ namespace VIDEOCAPXLib
     [System.Runtime.InteropServices.DispIdAttribute(-552)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
     public virtual extern void AboutBox();
+  }
+
+  /// <summary>
+  /// Values of UseVideoFilter. No file gives their numbers, so they are left to the compiler.
+  /// </summary>
+  public enum vcxUseVideoFilterEnum
+  {
+    vcxUFNoChange,
+    usIIFVideoFilter,
   }
 }

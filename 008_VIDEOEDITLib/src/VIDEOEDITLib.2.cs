@@ -14,6 +14,10 @@ namespace VIDEOEDITLib
     public interface _DVideoEdit
     {
         /// <summary>
+        /// The one property the program sets. No file gives its DispId, so it carries none.
+        /// </summary>
+        string LicenseKey { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        /// <summary>
         /// Exports go through the Save methods and report back through the Complete and Processing
         /// events. Cancel targets a running job.
         /// </summary>

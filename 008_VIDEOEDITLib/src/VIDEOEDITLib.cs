@@ -14,6 +14,15 @@ namespace VIDEOEDITLib
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl), Guid("C0084FDA-834D-426A-A083-582B512ECE18"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("VIDEOEDITLib._DVideoEditEvents\0\0")]
     public class VideoEditClass : _DVideoEdit, VideoEdit, _DVideoEditEvents_Event
     {
+        public virtual extern string LicenseKey
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
         // Methods
         [DispId(0x26), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool Save([In, MarshalAs(UnmanagedType.BStr)] string strFileName);
