@@ -207,7 +207,7 @@ namespace ThumbnailCreator
             // Spaces, colons and slashes become '-', so "C:\v\a b.avi" starts
             // "astthmb.C--v-a-b.avi-". A rewritten video gets a new name, so its old preview is
             // not reused.
-            return ThumbnailFolder + "\\astthmb." + HashString(video + "-" + dt) + ".jpg";
+            return Path.Combine(ThumbnailFolder, "astthmb." + HashString(video + "-" + dt) + ".jpg");
         }
 
         public string getThumbnailFolder()

@@ -1,0 +1,53 @@
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using Xunit;
+
+public class ThumbnailCreatorTests
+{
+    private static string MakeVideos(string folder)
+    {
+        Directory.CreateDirectory(folder);
+        foreach (string name in new[] { "a.avi", "b.avi" })
+        {
+            Process ffmpeg = Process.Start(new ProcessStartInfo("ffmpeg", "-loglevel error -y -f lavfi -i testsrc=size=160x120:rate=10 -t 2 -c:v mjpeg \"" + Path.Combine(folder, name) + "\"") { UseShellExecute = false });
+            ffmpeg.WaitForExit();
+        }
+        return folder;
+    }
+
+    /// <summary>Runs ThumbnailCreator.exe as the main program starts it and waits for it to exit.</summary>
+    private static void RunThumbnailCreator(string thumbs, string videos)
+    {
+        string exe = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "ThumbnailCreator.exe");
+        Process p = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" \"" + thumbs + "\" \"" + videos + "\"") { UseShellExecute = false });
+        bool exited = p.WaitForExit(60000);
+        if (!exited)
+            p.Kill();
+        Assert.True(exited, "ThumbnailCreator did not exit by itself");
+    }
+
+    [Fact]
+    public void WritesOneThumbnailPerVideoAndExits()
+    {
+        string root = Path.Combine(Path.GetTempPath(), "thumbcreator-" + Path.GetRandomFileName());
+        string thumbs = Path.Combine(root, "thumbs");
+        RunThumbnailCreator(thumbs, MakeVideos(Path.Combine(root, "videos")));
+
+        string[] written = Directory.GetFiles(thumbs, "astthmb.*.jpg");
+        Assert.Equal(2, written.Length);
+        foreach (string thumb in written)
+            using (Image image = Image.FromFile(thumb))
+                Assert.Equal(new Size(100, 70), image.Size);
+    }
+
+    [Fact]
+    public void SkipsProgramFolders()
+    {
+        string root = Path.Combine(Path.GetTempPath(), "thumbcreator-" + Path.GetRandomFileName());
+        string thumbs = Path.Combine(root, "thumbs");
+        RunThumbnailCreator(thumbs, MakeVideos(Path.Combine(root, "Program Videos")));
+
+        Assert.Empty(Directory.GetFiles(thumbs, "astthmb.*.jpg"));
+    }
+}
