@@ -526,7 +526,7 @@ namespace ThumbList
         public string videoToThumb(string video) {
             FileInfo fileInfo = new FileInfo(video);
             String videoDT = fileInfo.LastWriteTimeUtc.ToString();
-            return  this.ThumbnailFolder + "\\" + "astthmb." +  HashString(video + "-" + videoDT) + ".jpg";
+            return  Path.Combine(this.ThumbnailFolder, "astthmb." +  HashString(video + "-" + videoDT) + ".jpg");
         
         }
 
