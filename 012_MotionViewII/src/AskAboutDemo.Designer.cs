@@ -28,7 +28,8 @@ namespace MotionViewII
 
         private void button1_Click(object sender, EventArgs e)
         {
-            this.Hide();
+            // Close, not Hide: Mono enables the forms ShowDialog disabled only when the dialog closes.
+            this.Close();
         }
 
         private void label1_Click(object sender, EventArgs e)

@@ -218,7 +218,7 @@ namespace MotionViewII
 
         private void showSplash()
         {
-            string imgFileName = Path.GetDirectoryName(Application.ExecutablePath) + "\\splash.jpg";
+            string imgFileName = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "splash.jpg");
 
             if (!System.IO.File.Exists(imgFileName))
                 return;
@@ -262,7 +262,7 @@ namespace MotionViewII
         /// </summary>
         private void rebrandBackgroundImage(Control control, string BackgroundImageFileName, ImageLayout layout)
         {
-            string imageDirectory = Application.StartupPath + "\\branding";
+            string imageDirectory = Path.Combine(Application.StartupPath, "branding");
             if (File.Exists(imageDirectory + "\\" + BackgroundImageFileName))
             {
                 if (control is Button)
@@ -272,7 +272,7 @@ namespace MotionViewII
                     ((CheckBox)control).FlatStyle = FlatStyle.Popup;
 
                 // Image.FromFile keeps the file locked for as long as the image is alive.
-                control.BackgroundImage = Image.FromFile(imageDirectory + "\\" + BackgroundImageFileName);
+                control.BackgroundImage = Image.FromFile(Path.Combine(imageDirectory, BackgroundImageFileName));
                 control.BackgroundImageLayout = layout;
                 if (Path.GetFileNameWithoutExtension(Application.ExecutablePath).ToLower().Contains("alnenor"))
                 {
@@ -291,7 +291,7 @@ namespace MotionViewII
             this.Text = Path.GetFileNameWithoutExtension(Application.ExecutablePath);
             if (File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "\\icon.ico"))
             {
-                this.Icon = new Icon(Path.GetDirectoryName(Application.ExecutablePath) + "\\icon.ico");
+                this.Icon = new Icon(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "icon.ico"));
             }
             this.CaptureVideo.Icon = this.Icon;
             vm.Icon = this.Icon;
@@ -347,7 +347,7 @@ namespace MotionViewII
                 button3.BackColor = Color.Red;
             }
 
-            WindowState = FormWindowState.Maximized;
+            // Maximized by PlayBack_Load once shown: maximizing the hidden form here hangs Mono's show.
 
             ToolNone.ForeColor = controlColor;
             LineButton.ForeColor = controlColor;

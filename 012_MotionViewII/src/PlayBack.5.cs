@@ -42,7 +42,7 @@ namespace MotionViewII
 
             audioTrigger = new AudioTriggerForm(this);
 
-            rootFolder = Path.GetPathRoot(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles))
+            rootFolder = Path.GetPathRoot(Application.StartupPath)
                 + "VideosForAnalysis";
 
             if (!Directory.Exists(rootFolder))

@@ -6,8 +6,6 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using TestHook;
-using SimMotion;
 
 using VBA;
 
@@ -15,27 +13,7 @@ namespace MotionViewII
 {
     public partial class PlayBack : System.Windows.Forms.Form
     {
-        private enum LicenseType {None, Basic, Advanced, Elite}
-
-        private TrackBar trackBar1;
-        private bool forwardBackwardInProgress = false;
-
-        [DllImport("gdi32.dll", EntryPoint = "DeleteObject")] public static extern bool DeleteObject(IntPtr hObject);
-
-        private CheckBox PlayPause;
-        private Panel panel1;
-        private Panel panel2;
-        private Button PlaybackCaptureBtn;
-
-        public MotionControl.PlayerControl[] Ucontrols;
         #region Strobe
-
-        private AxVIDEOCAPXLib.AxVideoCapX axVideoCapX1;
-
-        private int lastSensitivityIndex = -1;
-        private int lastSkipRate = -1;
-        private int lastRange = -1;
-        private int strobeStickiness = -1;
 
         private void processStrobe(MotionControl.PlayerControl player)
         {
@@ -59,7 +37,7 @@ namespace MotionViewII
             int index = 0;
             // The codec list is read from the first player's capture control. If no ffdshow entry
             // is found, VideoCodecIndex keeps its current value.
-            foreach (string s in Ucontrols[0].axMotionCapture1.MCAP_CodecList)
+            foreach (string s in Ucontrols[0].motionCapture.MCAP_CodecList)
             {
                 if (s.ToLower().Contains("ffdshow video codec"))
                 {
@@ -427,7 +405,6 @@ namespace MotionViewII
             Ucontrols[0].OpenFile(listBox1.SelectedItem.ToString());
         }
 
-        private ListBox listBox1;
         /// <summary>
         /// The history has the newest file at index 0. The flag set by the back and forward buttons
         /// makes the next push do nothing, so stepping through history does not reorder it.
