@@ -626,6 +626,9 @@ namespace MotionViewII
                                     // overwritten.
                                     File.Copy(fi.FullName, importFolder + "\\" + fi.Name, true);
                                     UpdateStatus("");
+                                    // Viewer-only mode (set while ThumbnailCreator.exe builds the
+                                    // strip's folder) makes no thumbnail: the copy's is made here.
+                                    thumbMaker.viewerOnly = false;
                                     thumbMaker.AddNewThumbnail(importFolder + "\\" + fi.Name);
                                     Application.DoEvents();
                                     // The camera file is deleted only after its copy and thumbnail
@@ -777,7 +780,7 @@ namespace MotionViewII
             if (!PreviewContainerPanel.Visible)
                 return;
 
-            String filmStripper = Application.StartupPath + "\\ThumbnailCreator.exe";
+            String filmStripper = Path.Combine(Application.StartupPath, "ThumbnailCreator.exe");
             // Putting this in a separate project means it won't have to be reloaded each time it's called.
             if (!BuildThumbsSynchronously && File.Exists(filmStripper))
             {

@@ -180,7 +180,7 @@ namespace MotionViewII
                     }
                     ++index;
                 }
-                lessonFileName = rootFolder + "\\Video Commentaries";
+                lessonFileName = Path.Combine(rootFolder, "Video Commentaries");
 
                 if (!Directory.Exists(lessonFileName))
                 {
@@ -189,9 +189,9 @@ namespace MotionViewII
                 // The name uses the date plus a 12-hour time ("hhmmss") with no AM/PM marker. Two
                 // commentaries started at the same clock time on the same day, morning and
                 // afternoon, would get the same name.
-                lessonFileName = lessonFileName + "\\AVC-" + DateTime.Now.ToString("MMddyy")
+                lessonFileName = Path.Combine(lessonFileName, "AVC-" + DateTime.Now.ToString("MMddyy")
                     + "-" + DateTime.Now.ToString("hhmmss")
-                    + ".avi";
+                    + ".avi");
 
                 axVideoCapX1.CapFilename = lessonFileName;
                 // The frame rate matches the timer period, so one timer step is one video frame.

@@ -67,7 +67,7 @@ namespace MotionViewII
             }
 
 
-            thumbMaker = new ThumbList.ThumbList(rootFolder + "\\Thumbnails", "Thumbs");
+            thumbMaker = new ThumbList.ThumbList(Path.Combine(rootFolder, "Thumbnails"), "Thumbs");
             thumbMaker.ProcessTranslation();
             thumbMaker.createMenu(Translate.open_in_player_1);
             thumbMaker.createMenu(Translate.delete_file);
@@ -730,9 +730,10 @@ namespace MotionViewII
         {
             // Item 0 is the "autoseek" label, and items 1 to 60 stand for that many seconds, so
             // the selected index is the number of seconds. For example, with index 5, a 12000 ms
-            // clip and 40 ms frames, BeginMoment becomes (12000 - 5000) / 40 = 175.
+            // clip and 40 ms frames, BeginMoment becomes (12000 - 5000) / 40 = 175. Item 0 leaves
+            // the range as it is.
             int seconds = AutoSeek.SelectedIndex * 1000;
-            if (userControl1.axMotionPlayer1.MPL_TotalLenMS > seconds)
+            if (seconds > 0 && userControl1.axMotionPlayer1.MPL_TotalLenMS > seconds)
             {
                 BeginMoment.Value = (int)((userControl1.axMotionPlayer1.MPL_TotalLenMS - seconds) / userControl1.axMotionPlayer1.MPL_FrameLenMS);
                 this.BeginMoment_Scroll(null, null);

@@ -426,7 +426,7 @@ namespace MotionViewII
             {
                 if (listBox1.Items[i].ToString().ToLower().Equals(filename.ToLower()))
                 {
-                    listBox1.Items.Remove(listBox1.Items[i]);
+                    listBox1.Items.RemoveAt(i);
                     count--;
                 }
             }

@@ -1,0 +1,28 @@
+using System.Diagnostics;
+using System.IO;
+
+/// <summary>Makes the videos and folders the tests work on.</summary>
+public static class TestMedia
+{
+    /// <summary>A new empty folder under the temp folder.</summary>
+    public static string NewFolder(string name)
+    {
+        string folder = Path.Combine(Path.GetTempPath(), name + "-" + Path.GetRandomFileName());
+        Directory.CreateDirectory(folder);
+        return folder;
+    }
+
+    /// <summary>Runs ffmpeg with the arguments, quietly, and waits for it.</summary>
+    public static void Ffmpeg(string args)
+    {
+        using (Process p = Process.Start(new ProcessStartInfo("ffmpeg", "-nostdin -loglevel error -y " + args) { UseShellExecute = false }))
+            p.WaitForExit();
+    }
+
+    /// <summary>An MJPEG AVI of the test pattern: 25 frames a second, 160x120 unless said.</summary>
+    public static string MakeAvi(string path, double seconds = 2, string size = "160x120")
+    {
+        Ffmpeg("-f lavfi -i testsrc=size=" + size + ":rate=25 -t " + seconds + " -c:v mjpeg \"" + path + "\"");
+        return path;
+    }
+}
