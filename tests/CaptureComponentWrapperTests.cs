@@ -84,8 +84,7 @@ public class CaptureComponentWrapperTests
     public void VideoEditReadsDurationAndFrameOfAnAvi()
     {
         string avi = TempFile(".avi");
-        using (Process ffmpeg = Process.Start(new ProcessStartInfo("ffmpeg", "-loglevel error -y -filter_complex \"color=red:size=160x120:rate=10:duration=1[a];color=blue:size=160x120:rate=10:duration=1[b];[a][b]concat\" -c:v mjpeg \"" + avi + "\"") { UseShellExecute = false }))
-            ffmpeg.WaitForExit();
+        TestMedia.Ffmpeg("-filter_complex \"color=red:size=160x120:rate=10:duration=1[a];color=blue:size=160x120:rate=10:duration=1[b];[a][b]concat\" -c:v mjpeg \"" + avi + "\"");
         using (Form form = new Form())
         {
             AxVideoEdit edit = Place(form, new AxVideoEdit());

@@ -9,18 +9,10 @@ using Xunit;
 
 public class CaptureWrapperTests
 {
-    private static void Ffmpeg(string args)
-    {
-        using (Process p = Process.Start(new ProcessStartInfo("ffmpeg", "-loglevel error -y " + args) { UseShellExecute = false }))
-            p.WaitForExit();
-    }
-
     /// <summary>A 2 s MJPEG AVI at 25 fps whose frame n is grey level 5n.</summary>
     private static string MakeVideo()
     {
-        string path = Path.Combine(Path.GetTempPath(), "capture-" + Path.GetRandomFileName() + ".avi");
-        Ffmpeg("-f lavfi -i color=black:size=64x48:rate=25,format=rgb24,geq=r=N*5:g=N*5:b=N*5 -t 2 -c:v mjpeg \"" + path + "\"");
-        return path;
+        return TestMedia.MakeGreyRampAvi(Path.Combine(Path.GetTempPath(), "capture-" + Path.GetRandomFileName() + ".avi"));
     }
 
     private static AxMotionCapture Place(Form form)
@@ -88,7 +80,7 @@ public class CaptureWrapperTests
         Assert.True(complete);
 
         string frames = Directory.CreateDirectory(dest + ".frames").FullName;
-        Ffmpeg("-i \"" + dest + "\" \"" + Path.Combine(frames, "%02d.png") + "\"");
+        TestMedia.Ffmpeg("-i \"" + dest + "\" \"" + Path.Combine(frames, "%02d.png") + "\"");
         string[] pngs = Directory.GetFiles(frames).OrderBy(f => f).ToArray();
         Assert.Equal(20, pngs.Length);
         using (Bitmap first = new Bitmap(pngs[0]))

@@ -86,11 +86,7 @@ public class PlayBackStartTests
 
     private static string MakeVideo()
     {
-        string path = Path.Combine(Path.GetTempPath(), "playback-" + Path.GetRandomFileName() + ".avi");
-        string args = "-loglevel error -y -f lavfi -i testsrc=size=160x120:rate=25 -t 2 -c:v mjpeg \"" + path + "\"";
-        using (Process p = Process.Start(new ProcessStartInfo("ffmpeg", args) { UseShellExecute = false }))
-            p.WaitForExit();
-        return path;
+        return TestMedia.MakeAvi(Path.Combine(Path.GetTempPath(), "playback-" + Path.GetRandomFileName() + ".avi"));
     }
 
     [Fact]

@@ -11,11 +11,7 @@ public class PlayerControlTests
     /// <summary>A 2 s MJPEG AVI at 25 fps (50 frames of 40 ms) whose frame n is grey level 5n.</summary>
     private static string MakeVideo()
     {
-        string path = Path.Combine(Path.GetTempPath(), "player-" + Path.GetRandomFileName() + ".avi");
-        string args = "-loglevel error -y -f lavfi -i color=black:size=64x48:rate=25,format=rgb24,geq=r=N*5:g=N*5:b=N*5 -t 2 -c:v mjpeg \"" + path + "\"";
-        using (Process p = Process.Start(new ProcessStartInfo("ffmpeg", args) { UseShellExecute = false }))
-            p.WaitForExit();
-        return path;
+        return TestMedia.MakeGreyRampAvi(Path.Combine(Path.GetTempPath(), "player-" + Path.GetRandomFileName() + ".avi"));
     }
 
     private static PlayerControl Place(Control parent)

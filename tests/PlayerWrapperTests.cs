@@ -58,8 +58,7 @@ public class PlayerWrapperTests
         string video = Path.Combine(dir, "clip.avi");
         try
         {
-            using (Process ffmpeg = Process.Start(new ProcessStartInfo("ffmpeg", "-nostdin -loglevel error -y -f lavfi -i testsrc=size=160x120:rate=25 -t 2 -c:v mjpeg \"" + video + "\"") { UseShellExecute = false }))
-                ffmpeg.WaitForExit();
+            TestMedia.MakeAvi(video);
             using (Form form = new Form())
             {
                 AxMotionPlayer player = Place(form);

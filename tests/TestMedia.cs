@@ -25,4 +25,11 @@ public static class TestMedia
         Ffmpeg("-f lavfi -i testsrc=size=" + size + ":rate=25 -t " + seconds + " -c:v mjpeg \"" + path + "\"");
         return path;
     }
+
+    /// <summary>A 2 s MJPEG AVI at 25 fps (50 frames of 40 ms), 64x48, whose frame n is grey level 5n.</summary>
+    public static string MakeGreyRampAvi(string path)
+    {
+        Ffmpeg("-f lavfi -i color=black:size=64x48:rate=25,format=rgb24,geq=r=N*5:g=N*5:b=N*5 -t 2 -c:v mjpeg \"" + path + "\"");
+        return path;
+    }
 }

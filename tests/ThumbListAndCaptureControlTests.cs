@@ -35,8 +35,7 @@ namespace MotionViewII.Tests
         {
             string[] paths = names.Select(n => Path.Combine(Dir(dir), n + ".avi")).ToArray();
             foreach (string path in paths)
-                using (Process p = Process.Start(new ProcessStartInfo("ffmpeg", "-loglevel error -f lavfi -i testsrc=size=160x120:rate=25 -t 2 -c:v mjpeg \"" + path + "\"") { UseShellExecute = false }))
-                    p.WaitForExit();
+                TestMedia.MakeAvi(path);
             return paths;
         }
 

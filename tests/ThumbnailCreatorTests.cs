@@ -9,10 +9,7 @@ public class ThumbnailCreatorTests
     {
         Directory.CreateDirectory(folder);
         foreach (string name in new[] { "a.avi", "b.avi" })
-        {
-            Process ffmpeg = Process.Start(new ProcessStartInfo("ffmpeg", "-loglevel error -y -f lavfi -i testsrc=size=160x120:rate=10 -t 2 -c:v mjpeg \"" + Path.Combine(folder, name) + "\"") { UseShellExecute = false });
-            ffmpeg.WaitForExit();
-        }
+            TestMedia.MakeAvi(Path.Combine(folder, name));
         return folder;
     }
 
@@ -30,7 +27,7 @@ public class ThumbnailCreatorTests
     [Fact]
     public void WritesOneThumbnailPerVideoAndExits()
     {
-        string root = Path.Combine(Path.GetTempPath(), "thumbcreator-" + Path.GetRandomFileName());
+        string root = TestMedia.NewFolder("thumbcreator");
         string thumbs = Path.Combine(root, "thumbs");
         RunThumbnailCreator(thumbs, MakeVideos(Path.Combine(root, "videos")));
 
@@ -44,7 +41,7 @@ public class ThumbnailCreatorTests
     [Fact]
     public void SkipsProgramFolders()
     {
-        string root = Path.Combine(Path.GetTempPath(), "thumbcreator-" + Path.GetRandomFileName());
+        string root = TestMedia.NewFolder("thumbcreator");
         string thumbs = Path.Combine(root, "thumbs");
         RunThumbnailCreator(thumbs, MakeVideos(Path.Combine(root, "Program Videos")));
 
