@@ -180,7 +180,29 @@ namespace Stubs
                 probe = one.GetHbitmap();
             long high = probe.ToInt64() & ~0xFFFFFFFFL;
             GdipDisposeImage(probe);
-            return Image.FromHbitmap(new IntPtr(high | (uint)handle));
+            return Image.FromHbitmap(new IntPtr(Restore(high, (uint)handle)));
+        }
+
+        /// <summary>
+        /// A thread's heap can lie on both sides of a 4 GB line: the probe's high half is kept when
+        /// the whole address lands in one of the process's anonymous writable mappings, else the
+        /// high half of the mapping it does land in.
+        /// </summary>
+        private static long Restore(long high, uint low)
+        {
+            List<long> fits = new List<long>();
+            foreach (string line in File.ReadLines("/proc/self/maps"))
+            {
+                string[] part = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                if (part[1][1] != 'w' || (part.Length > 5 && part[5] != "[heap]"))
+                    continue;
+                string[] range = part[0].Split('-');
+                long start = Convert.ToInt64(range[0], 16), end = Convert.ToInt64(range[1], 16);
+                for (long h = start & ~0xFFFFFFFFL; h < end; h += 0x100000000L)
+                    if ((h | low) >= start && (h | low) < end)
+                        fits.Add(h);
+            }
+            return (fits.Contains(high) || fits.Count == 0 ? high : fits[0]) | low;
         }
 
         /// <summary>Releases a handle from GetHbitmap, which under Mono is a GDI+ image.</summary>
