@@ -9,6 +9,7 @@ using System.Threading;
 using System.Windows.Forms;
 using MotionViewII;
 using Xunit;
+using static TestUi;
 
 /// <summary>
 /// One PlayBack, started as Program starts it (Elite evaluation, its own XDG_DATA_HOME), on a UI
@@ -102,25 +103,6 @@ public class CameraJobsTests : IClassFixture<CameraJobsFixture>
         this.fx = fx;
     }
 
-    private static string T(string name)
-    {
-        Type translate = typeof(PlayBack).Assembly.GetType("MotionViewII.Translate");
-        return (string)translate.GetProperty(name, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-    }
-
-    private static TField Field<TField>(object owner, string name)
-    {
-        return (TField)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
-    }
-
-    /// <summary>Lets the program run (its timers, the camera feeds) until the condition holds.</summary>
-    private static bool Until(Func<bool> condition, int ms = 10000)
-    {
-        for (Stopwatch w = Stopwatch.StartNew(); !condition() && w.ElapsedMilliseconds < ms; Thread.Sleep(10))
-            Application.DoEvents();
-        return condition();
-    }
-
     /// <summary>
     /// Recordings are named to the second: waits for the next one, so that a recording does not
     /// take the name of the one just made (reopening player 1's newest file, which the history
@@ -136,11 +118,6 @@ public class CameraJobsTests : IClassFixture<CameraJobsFixture>
     {
         typeof(PlayBack).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic)
             .Invoke(form, new object[] { Message.Create(form.Handle, 0x0100, IntPtr.Zero, IntPtr.Zero), keys });
-    }
-
-    private static IEnumerable<Control> All(Control parent)
-    {
-        return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
     }
 
     /// <summary>

@@ -8,6 +8,7 @@ using AxAudioTriggerOCX;
 using AxVIDEOCAPXLib;
 using AxVIDEOEDITLib;
 using Xunit;
+using static TestUi;
 
 public class CaptureComponentWrapperTests
 {
@@ -16,23 +17,6 @@ public class CaptureComponentWrapperTests
         return Path.Combine(Path.GetTempPath(), "capx-" + Path.GetRandomFileName() + extension);
     }
 
-    private static T Place<T>(Form form, T control) where T : Control
-    {
-        form.Controls.Add(control);
-        form.Show();
-        Application.DoEvents();
-        return control;
-    }
-
-    private static void Pump(int ms, Func<bool> done)
-    {
-        Stopwatch clock = Stopwatch.StartNew();
-        while (clock.ElapsedMilliseconds < ms && !done())
-        {
-            Application.DoEvents();
-            Thread.Sleep(10);
-        }
-    }
 
     /// <summary>A 16-bit mono WAV: one second of silence, then one second of a loud 1 kHz tone.</summary>
     private static string MakeMicrophone()
@@ -112,14 +96,14 @@ public class CaptureComponentWrapperTests
                 trigger.AudioTrigger += (sender, e) => triggers++;
 
                 trigger.AUD_MonitorAudio();
-                Pump(400, () => false);
+                Pump(400);
                 trigger.AUD_StopMonitoring();
-                Pump(1500, () => false);
+                Pump(1500);
                 Assert.Equal(0, triggers);
 
                 Stopwatch clock = Stopwatch.StartNew();
                 trigger.AUD_MonitorAudio();
-                Pump(5000, () => triggers > 0);
+                Until(() => triggers > 0, 5000);
                 trigger.AUD_StopMonitoring();
                 Assert.Equal(1, triggers);
                 Assert.InRange(clock.ElapsedMilliseconds, 900, 2000);
@@ -145,7 +129,7 @@ public class CaptureComponentWrapperTests
                 vcap.CaptureAudio = true;
                 Stopwatch clock = Stopwatch.StartNew();
                 Assert.True(vcap.StartCapture());
-                Pump(1500, () => false);
+                Pump(1500);
                 vcap.StopCapture();
                 clock.Stop();
                 byte[] file = File.ReadAllBytes(wav);

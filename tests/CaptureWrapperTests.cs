@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using AxMotionCaptureOcx;
 using Xunit;
+using static TestUi;
 
 public class CaptureWrapperTests
 {
@@ -13,15 +14,6 @@ public class CaptureWrapperTests
     private static string MakeVideo()
     {
         return TestMedia.MakeGreyRampAvi(Path.Combine(Path.GetTempPath(), "capture-" + Path.GetRandomFileName() + ".avi"));
-    }
-
-    private static AxMotionCapture Place(Form form)
-    {
-        AxMotionCapture camera = new AxMotionCapture();
-        form.Controls.Add(camera);
-        form.Show();
-        Application.DoEvents();
-        return camera;
     }
 
     private static bool ConnectFirstCamera(AxMotionCapture camera)
@@ -40,7 +32,7 @@ public class CaptureWrapperTests
         Environment.SetEnvironmentVariable("MOTIONVIEW_CAMERA2", null);
         using (Form form = new Form())
         {
-            AxMotionCapture camera = Place(form);
+            AxMotionCapture camera = Place(form, new AxMotionCapture());
             Assert.False(camera.MCAP_QueryConnected());
             Assert.True(ConnectFirstCamera(camera));
             Environment.SetEnvironmentVariable("MOTIONVIEW_CAMERA1", null);
@@ -53,7 +45,7 @@ public class CaptureWrapperTests
     {
         using (Form form = new Form())
         {
-            AxMotionCapture camera = Place(form);
+            AxMotionCapture camera = Place(form, new AxMotionCapture());
             camera.MouseDownXY += (sender, e) => e.x = 7;
             short button = 1, shift = 0;
             float x = 10, y = 20;
@@ -71,11 +63,10 @@ public class CaptureWrapperTests
         bool complete = false;
         using (Form form = new Form())
         {
-            AxMotionCapture camera = Place(form);
+            AxMotionCapture camera = Place(form, new AxMotionCapture());
             camera.TrimComplete += delegate { complete = true; };
             camera.MCAP_TrimFile(ref src, ref dest, ref startMS, ref endMS);
-            for (Stopwatch wait = Stopwatch.StartNew(); !complete && wait.ElapsedMilliseconds < 20000;)
-                Application.DoEvents();
+            Until(() => complete, 20000);
         }
         Assert.True(complete);
 

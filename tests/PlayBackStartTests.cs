@@ -9,6 +9,7 @@ using System.Threading;
 using System.Windows.Forms;
 using MotionViewII;
 using Xunit;
+using static TestUi;
 
 /// <summary>
 /// The program's start in evaluation mode: the stand-in key refuses, so PlayBack_Load counts the
@@ -19,12 +20,6 @@ public class PlayBackStartTests
 {
     private static readonly string DataHome = Path.Combine(Path.GetTempPath(), "playback-" + Path.GetRandomFileName());
     private static readonly string TrsFile = Path.Combine(DataHome, "{2604BA86-06A1-41ff-9BB2-E5350EB11577}", "trs.bin");
-
-    private static string T(string name)
-    {
-        Type translate = typeof(PlayBack).Assembly.GetType("MotionViewII.Translate");
-        return (string)translate.GetProperty(name, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-    }
 
     private static T Find<T>(Form form, string name) where T : Control
     {

@@ -7,24 +7,16 @@ using System.IO;
 using System.Windows.Forms;
 using AxMotionPlayerOcx;
 using Xunit;
+using static TestUi;
 
 public class PlayerWrapperTests
 {
-    private static AxMotionPlayer Place(Form form)
-    {
-        AxMotionPlayer player = new AxMotionPlayer();
-        form.Controls.Add(player);
-        form.Show();
-        Application.DoEvents();
-        return player;
-    }
-
     [Fact]
     public void MouseUpHandlerChangesComeBackThroughTheRefParameters()
     {
         using (Form form = new Form())
         {
-            AxMotionPlayer player = Place(form);
+            AxMotionPlayer player = Place(form, new AxMotionPlayer());
             player.MouseUpEvent += (sender, e) =>
             {
                 Assert.Same(player, sender);
@@ -61,7 +53,7 @@ public class PlayerWrapperTests
             TestMedia.MakeAvi(video);
             using (Form form = new Form())
             {
-                AxMotionPlayer player = Place(form);
+                AxMotionPlayer player = Place(form, new AxMotionPlayer());
                 player.MPL_OpenFile(ref video);
                 Assert.Equal(50, player.MPL_NumFrames);
                 Assert.Equal(40.0, player.MPL_FrameLenMS, 3);
