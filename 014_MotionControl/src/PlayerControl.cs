@@ -98,13 +98,19 @@ namespace MotionControl
         public int BeginFrame
         {
             get { return beginFrame; }
-            set { beginFrame = value; InBar.Value = Math.Max(InBar.Minimum, Math.Min(InBar.Maximum, value)); }
+            set { beginFrame = value; MoveBar(InBar, value); }
         }
 
         public int EndFrame
         {
             get { return endFrame; }
-            set { endFrame = value; OutBar.Value = Math.Max(OutBar.Minimum, Math.Min(OutBar.Maximum, value)); }
+            set { endFrame = value; MoveBar(OutBar, value); }
+        }
+
+        /// <summary>Moves the bar to the frame, kept inside the bar's range.</summary>
+        private static void MoveBar(TrackBar bar, int frame)
+        {
+            bar.Value = Math.Max(bar.Minimum, Math.Min(bar.Maximum, frame));
         }
 
         public double SyncMoment
@@ -124,7 +130,7 @@ namespace MotionControl
         public void SetFrame(int frame)
         {
             axMotionPlayer1.MPL_SetFrame(ref frame);
-            PositionBar.Value = Math.Max(PositionBar.Minimum, Math.Min(PositionBar.Maximum, frame));
+            MoveBar(PositionBar, frame);
         }
 
         /// <summary>
@@ -160,7 +166,7 @@ namespace MotionControl
             if (frame >= EndFrame)
                 axMotionPlayer1_VideoEnd(sender, e);
             else
-                PositionBar.Value = Math.Max(PositionBar.Minimum, Math.Min(PositionBar.Maximum, frame));
+                MoveBar(PositionBar, frame);
         }
 
         private void axMotionPlayer1_VideoEnd(object sender, EventArgs e)
