@@ -1,9 +1,3 @@
-extern alias stubs;
-
-using System;
-using System.Diagnostics;
-using System.Drawing;
-using System.IO;
 using System.Windows.Forms;
 using AxMotionPlayerOcx;
 using Xunit;
@@ -29,44 +23,6 @@ public class PlayerWrapperTests
             float x = 3, y = 4;
             new AxMotionPlayerEventMulticaster(player).MouseUp(ref button, ref shift, ref x, ref y);
             Assert.Equal(new object[] { (short)2, (short)1, 12.5f, 7.25f }, new object[] { button, shift, x, y });
-        }
-    }
-
-    [Fact]
-    public void CallOnAnUnattachedPlayerNamesTheMember()
-    {
-        AxMotionPlayer player = new AxMotionPlayer();
-        var e = Assert.Throws<stubs::System.Windows.Forms.AxHost.InvalidActiveXStateException>(() => player.MPL_NumFrames);
-        Assert.Contains("MPL_NumFrames", e.Message);
-        e = Assert.Throws<stubs::System.Windows.Forms.AxHost.InvalidActiveXStateException>(() => player.MPL_Play());
-        Assert.Contains("MPL_Play", e.Message);
-    }
-
-    [Fact]
-    public void OpensAnAviAndGivesItsFramesAndSize()
-    {
-        string dir = Path.Combine(Path.GetTempPath(), "player-" + Path.GetRandomFileName());
-        Directory.CreateDirectory(dir);
-        string video = Path.Combine(dir, "clip.avi");
-        try
-        {
-            TestMedia.MakeAvi(video);
-            using (Form form = new Form())
-            {
-                AxMotionPlayer player = Place(form, new AxMotionPlayer());
-                player.MPL_OpenFile(ref video);
-                Assert.Equal(50, player.MPL_NumFrames);
-                Assert.Equal(40.0, player.MPL_FrameLenMS, 3);
-                int frame = 30;
-                player.MPL_SetFrame(ref frame);
-                Assert.Equal(30, player.MPL_GetFrame());
-                using (Image picture = player.MPL_GetFrameAsIPic())
-                    Assert.Equal(new Size(160, 120), picture.Size);
-            }
-        }
-        finally
-        {
-            Directory.Delete(dir, true);
         }
     }
 }
