@@ -170,6 +170,7 @@ namespace MotionViewII
         private void CaptureVideo_Load(object sender, EventArgs e)
         {
             splitContainer1.Panel2Collapsed = !masterForm.dualCameraOK;
+            cam1.twoCamsShown = cam2.twoCamsShown = masterForm.dualCameraOK;
         }
 
         /// <summary>

@@ -314,7 +314,11 @@ namespace MotionViewII
                             + MotionViewII.Translate.view_it_now, MotionViewII.Translate.open_a_v_commentary,
                             MessageBoxButtons.YesNo) == DialogResult.Yes)
                         {
-                            System.Diagnostics.Process.Start(outputCompFileName);
+                            try
+                            {
+                                System.Diagnostics.Process.Start(outputCompFileName);
+                            }
+                            catch { }
                         }
                     }
                 }

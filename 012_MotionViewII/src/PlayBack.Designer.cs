@@ -249,8 +249,7 @@ namespace MotionViewII
             this.PlayPause.TabIndex = 0;
             this.PlayPause.Text = ">>";
             this.PlayPause.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.PlayPause.Click += new System.EventHandler(this.PlayPause_Click);
-            this.PlayPause.CheckedChanged += new System.EventHandler(this.PlayPause_CheckedChanged_1);
+            this.PlayPause.CheckedChanged += new System.EventHandler(this.PlayPause_Click);
             this.PlayPause.Paint += new System.Windows.Forms.PaintEventHandler(this.PlayPause_Paint);
             this.PlayPause.MouseEnter += new System.EventHandler(this.PlayPause_MouseEnter);
             // 
@@ -762,6 +761,7 @@ namespace MotionViewII
             // 
             // ShowTips
             // 
+            this.ShowTips.Checked = true;
             this.ShowTips.Location = new System.Drawing.Point(3, 22);
             this.ShowTips.Name = "ShowTips";
             this.ShowTips.Size = new System.Drawing.Size(60, 22);
@@ -969,9 +969,9 @@ namespace MotionViewII
             // 
             // CamerasOnThumbsPanel: the live camera panels, shown while a camera is connected
             // 
-            this.CamerasOnThumbsPanel.Controls.Add(this.Cam1PanelAnchor);
-            this.CamerasOnThumbsPanel.Controls.Add(this.panel13);
             this.CamerasOnThumbsPanel.Controls.Add(this.Cam2PanelAnchor);
+            this.CamerasOnThumbsPanel.Controls.Add(this.panel13);
+            this.CamerasOnThumbsPanel.Controls.Add(this.Cam1PanelAnchor);
             this.CamerasOnThumbsPanel.Dock = System.Windows.Forms.DockStyle.Right;
             this.CamerasOnThumbsPanel.Name = "CamerasOnThumbsPanel";
             this.CamerasOnThumbsPanel.Size = new System.Drawing.Size(293, 110);
