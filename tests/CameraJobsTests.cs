@@ -114,12 +114,6 @@ public class CameraJobsTests : IClassFixture<CameraJobsFixture>
         Until(() => DateTime.Now.Second != second, 1100);
     }
 
-    private static void Key(PlayBack form, Keys keys)
-    {
-        typeof(PlayBack).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic)
-            .Invoke(form, new object[] { Message.Create(form.Handle, 0x0100, IntPtr.Zero, IntPtr.Zero), keys });
-    }
-
     /// <summary>
     /// The Capture button opens CaptureVideo, where each CaptureControl gets the camera of the
     /// given list index (0: none); Return closes it. Returns the form, for the steps between.

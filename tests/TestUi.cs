@@ -22,6 +22,13 @@ public static class TestUi
         return (TField)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
     }
 
+    /// <summary>A key pressed in the main window (WM_KEYDOWN through its ProcessCmdKey).</summary>
+    public static void Key(PlayBack form, Keys keys)
+    {
+        typeof(PlayBack).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic)
+            .Invoke(form, new object[] { Message.Create(form.Handle, 0x0100, IntPtr.Zero, IntPtr.Zero), keys });
+    }
+
     /// <summary>The controls inside parent, at every depth.</summary>
     public static IEnumerable<Control> All(Control parent)
     {
