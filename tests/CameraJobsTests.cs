@@ -161,10 +161,15 @@ public class CameraJobsTests : IClassFixture<CameraJobsFixture>
         {
             CaptureVideo capture = Cameras(form, 1, 2);
             Button record = Field<Button>(form, "PlaybackCaptureBtn");
+            Label frames = Field<Label>(capture.Cam[0], "label1");
+            string shownBefore = frames.Text;
             NextSecond();
             record.PerformClick();
             Assert.Same(form.Ucontrols[0].axMotionPlayer1.Parent, capture.Cam[0].VideoPanel.Parent);
             Assert.True(Until(() => record.Text.StartsWith(T("recording_video") + "\n0:0:")));
+            // Camera 1's control counts the frames recorded so far, once a second.
+            Assert.True(Until(() => frames.Text != shownBefore && !frames.Text.EndsWith(" 0")));
+            Assert.InRange(int.Parse(frames.Text.Split(' ').Last()), 1, capture.Cam[0].axMotionCapture1.MCAP_NumFrames);
             Key(form, Keys.Escape);
             string[] recorded = capture.Cam.Select(c => c.axMotionCapture1.MCAP_videoFileName).ToArray();
             Assert.Equal(T("record"), record.Text);

@@ -112,13 +112,14 @@ namespace MotionViewII.Tests
         }
 
         [Fact]
-        public void BackStepAndForwardStep_WalkTheFolderHistory()
+        public void BackStepAndForwardStep_WalkTheFolderHistory_WhichRefreshLeavesAsItWas()
         {
             ThumbList.ThumbList strip = Strip();
             string a = Dir("A"), b = Dir("B"), c = Dir("C");
             strip.refreshThumbs(a);
             strip.refreshThumbs(b);
             strip.refreshThumbs(c);
+            ((Button)strip.Controls["panel1"].Controls["Refresh"]).PerformClick();
 
             List<string> walk = new List<string>();
             foreach (Action step in new Action[] { strip.BackStep, strip.BackStep, strip.BackStep, strip.ForwardStep, strip.ForwardStep, strip.ForwardStep, strip.BackStep })

@@ -5,10 +5,11 @@ using Xunit;
 
 public class ThumbnailCreatorTests
 {
+    /// <summary>a.avi in the folder and b.avi in its subfolder "sub".</summary>
     private static string MakeVideos(string folder)
     {
-        Directory.CreateDirectory(folder);
-        foreach (string name in new[] { "a.avi", "b.avi" })
+        Directory.CreateDirectory(Path.Combine(folder, "sub"));
+        foreach (string name in new[] { "a.avi", Path.Combine("sub", "b.avi") })
             TestMedia.MakeAvi(Path.Combine(folder, name));
         return folder;
     }
@@ -25,7 +26,7 @@ public class ThumbnailCreatorTests
     }
 
     [Fact]
-    public void WritesOneThumbnailPerVideoAndExits()
+    public void WritesOneThumbnailPerVideoOfTheFolderAndItsSubfoldersAndExits()
     {
         string root = TestMedia.NewFolder("thumbcreator");
         string thumbs = Path.Combine(root, "thumbs");

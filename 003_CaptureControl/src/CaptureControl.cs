@@ -276,8 +276,8 @@ namespace CaptureControl
                 if (axMotionCapture1.MCAP_QueryCapturing())
                 {
                     axMotionCapture1.MCAP_RefreshCaptureStats();
-                    // The count shown is MCAP_CapturedMSecs. label1 starts hidden.
-                    label1.Text = CaptureControlTranslate.CapturedFrames + " " + axMotionCapture1.MCAP_CapturedMSecs.ToString();
+                    // The count shown is MCAP_NumFrames. label1 starts hidden.
+                    label1.Text = CaptureControlTranslate.CapturedFrames + " " + axMotionCapture1.MCAP_NumFrames.ToString();
                 }
             }
             catch { }

@@ -114,8 +114,11 @@ namespace ThumbnailCreator
 
                 DirectoryInfo[] dirInfos = directoryInfo.GetDirectories();
 
-                // Errors anywhere in a folder are swallowed, so the run still ends.
+                // Errors anywhere in a folder are swallowed, so the run still ends; each subfolder
+                // is walked in a call of its own, so its errors skip only that subfolder.
                 loadThumbsFromFolder(Path);
+                foreach (DirectoryInfo dirInfo in dirInfos)
+                    ProcessRecursiveThumbs(dirInfo.FullName, thisLevel + 1);
             }
             catch { }
         }
@@ -180,7 +183,7 @@ namespace ThumbnailCreator
                         Image thumb = pic.Image.GetThumbnailImage(100, 70, null, IntPtr.Zero);
                         thumb.Save(thumbnail);
                         thumb.Dispose();
-                        
+                        pic.Image.Dispose();
                     }
 
                     pic.Image = null;

@@ -597,10 +597,9 @@ namespace VIDEOCAPXLib
                     int Volume);
     
     /// <summary>
-    /// Struct marshalling turns the VARIANT date into a System.DateTime.
+    /// The DATE return value marshals to a System.DateTime as it is.
     /// </summary>
     [System.Runtime.InteropServices.DispIdAttribute(146)]
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
     System.DateTime GetDateCode();
     
     [System.Runtime.InteropServices.DispIdAttribute(147)]

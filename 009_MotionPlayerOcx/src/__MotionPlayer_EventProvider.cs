@@ -464,6 +464,32 @@ namespace MotionPlayerOcx
             }
         }
 
+        /// <summary>
+        /// Unadvises the sinks still connected and releases the connection point. Dispose runs it
+        /// through Object.Finalize, which calls this override.
+        /// </summary>
+        ~__MotionPlayer_EventProvider()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (MotionPlayerOcx.__MotionPlayer_SinkHelper helper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
         #region IDisposable Members
 
         public void Dispose()

@@ -1004,11 +1004,45 @@ namespace MotionCaptureOcx
         }
 
         /// <summary>
-        /// Dispose only suppresses finalization. Sinks that are still advised stay connected until
-        /// their handlers are removed.
+        /// Unadvises the sinks still connected and releases the connection point, as the remove
+        /// methods do for the last one.
+        /// </summary>
+        private void Cleanup()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if ((m_ConnectionPoint != null))
+                {
+                    foreach (MotionCaptureOcx.__MotionCapture_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+
+            return;
+        }
+
+        ~__MotionCapture_EventProvider()
+        {
+            Cleanup();
+        }
+
+        /// <summary>
+        /// Releases the sinks still advised at once, so the finalizer has nothing left to do.
         /// </summary>
         public void Dispose()
         {
+            Cleanup();
             System.GC.SuppressFinalize(this);
             return;
         }

@@ -417,8 +417,9 @@ namespace ThumbList
 
             if (Path != ActiveFolder) {
                 this.resetPreviewPanel();
-                // An empty folder, as after the first refresh, is never recorded in the history.
-                if (ActiveFolder != "") {
+                // An empty folder, as after the first refresh, is never recorded in the history,
+                // and neither is the folder left for it.
+                if (ActiveFolder != "" && Path != "") {
                     if (BackFolderStack.Contains(ActiveFolder))
                     {
                         // Copying a stack reverses it, and walking the copy pushes the folders
@@ -584,6 +585,7 @@ namespace ThumbList
                 // See if the video exist
                 if (!File.Exists(((PictureBox)thumb).Tag.ToString()) || !File.Exists(videoToThumb(((PictureBox)thumb).Tag.ToString()))) {
                     PreviewPanel.Controls.RemoveAt(i - 1);
+                    ((PictureBox)thumb).Image.Dispose();
                     ((PictureBox)thumb).Image = null;
                     thumb.Dispose();
                 }
@@ -747,18 +749,24 @@ namespace ThumbList
             // The black strip runs from y 60 to 71 across the 100 x 70 image and sits behind the
             // file name drawn below.
             graph.FillRectangle(brush, new Rectangle(new Point(0, 60), new Size(100, 11)));
+            brush.Dispose();
             brush = new SolidBrush(this.TextColor);
             Font font = new Font("Arial", 15);
             Point point = new Point(0, 0);
             graph.DrawString(c.ToString(), font, brush, point);
+            font.Dispose();
             font = new Font("Arial", 7);
             point = new Point(0, 60);
+            brush.Dispose();
             brush = new SolidBrush(Color.Yellow);
 
             graph.DrawString(System.IO.Path.GetFileNameWithoutExtension(video), font, brush, point);
 
             // Assigning the image again makes the box repaint with the text drawn onto it.
             thisPic.Image = thisPic.Image;
+            graph.Dispose();
+            brush.Dispose();
+            font.Dispose();
             brush = null;
             font = null;
             
@@ -855,7 +863,7 @@ namespace ThumbList
             String saveActive = ActiveFolder;
             // Refreshing to "" makes the next call see a changed folder, so the panel is rebuilt
             // from scratch. The "" pass stops in doRefreshThumbs before any RefreshEvent, and the
-            // current folder ends up pushed onto the back stack.
+            // folder history is left as it was.
             this.refreshThumbs("");
             this.refreshThumbs(saveActive);
         }
