@@ -242,7 +242,11 @@ public class CameraJobsTests : IClassFixture<CameraJobsFixture>
             CaptureVideo capture = Cameras(form, 1, 0, c =>
             {
                 Field<Button>(c, "AudioTriggerButton").PerformClick();
+                form.audioTrigger.Close(); // the close box, then the button again
+                Field<Button>(c, "AudioTriggerButton").PerformClick();
                 Assert.True(form.audioTrigger.Visible);
+                Assert.Same(form.audioTrigger, form.axAudioTrigger1.Parent);
+                Assert.True(form.axAudioTrigger1.Visible);
                 form.audioTrigger.PostTriggerTime.SelectedIndex = 1;
                 form.audioTrigger.UseAudioTrigger.Checked = true;
                 Field<Button>(form.audioTrigger, "button1").PerformClick();

@@ -187,6 +187,7 @@ namespace MotionViewII
                 }
             }
             while (!myProc.HasExited);
+            myProc.Dispose();
 
             // The converter's exit code is not checked; a missing output file is the only failure
             // sign, which is why the caller deletes the target first.
@@ -547,8 +548,9 @@ namespace MotionViewII
             {
                 File.Delete(selectedFile);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, Translate.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             updateThumbList(thumbMaker.ActiveFolder, false);
@@ -604,9 +606,9 @@ namespace MotionViewII
                             }
                         }
 
+                        int ctr = 0;
                         foreach (DirectoryInfo drr in drs)    // 100RECNX
                         {
-                            int ctr = 0;
                             FileInfo[] files = drr.GetFiles();
                             foreach (FileInfo fi in files)
                             {
@@ -657,8 +659,9 @@ namespace MotionViewII
         private void ProcessNewColor()
         {
             ColorDialog cd = new ColorDialog();
-            // The dialog result is ignored, so on cancel the color it already holds is applied.
-            cd.ShowDialog();
+            // On cancel the drawing color stays as it was.
+            if (cd.ShowDialog() != DialogResult.OK)
+                return;
             ColorButton.ForeColor = cd.Color;
             foreach (PlayerControl uu in Ucontrols)
             {
@@ -719,7 +722,7 @@ namespace MotionViewII
 
                 active.axMotionPlayer1.MPL_drawingTool = currentDrawingTool;
                 // Still images get the drawing tool but no slider or thumbnail handling.
-                if (Path.GetExtension(active.axMotionPlayer1.MPL_videoFileName) == ".jpg")
+                if (Path.GetExtension(active.axMotionPlayer1.MPL_videoFileName).ToLower() == ".jpg")
                     return;
 
                 if (active.Tag.Equals("0"))
@@ -742,11 +745,12 @@ namespace MotionViewII
                 {
                     // Each AutoSeek index step is one second, so index 3 starts playback 3000 ms
                     // before the end; with a 10000 ms clip at 33 ms frames BeginMoment becomes
-                    // 7000 / 33 = 212.
+                    // 7000 / 33 = 212. The sliders hold player 1's frames, so a longer clip in
+                    // another player moves the begin no further than player 1's last frame.
                     int secondsToSubtract = AutoSeek.SelectedIndex * 1000;
                     if (active.axMotionPlayer1.MPL_TotalLenMS > secondsToSubtract)
                     {
-                        BeginMoment.Value = (int)((active.axMotionPlayer1.MPL_TotalLenMS - secondsToSubtract) / active.axMotionPlayer1.MPL_FrameLenMS);
+                        BeginMoment.Value = Math.Min(BeginMoment.Maximum, (int)((active.axMotionPlayer1.MPL_TotalLenMS - secondsToSubtract) / active.axMotionPlayer1.MPL_FrameLenMS));
                         BeginMoment_Scroll(null, null);
                     }
                 }

@@ -555,9 +555,8 @@ namespace MotionViewII
             // its minimum.
             int k = Ucontrols[0].axMotionPlayer1.MPL_GetFrame() - BeginMoment.Value;
 
-            // The upper bound is exclusive, so a position exactly on the end frame resets the bar
-            // to its minimum.
-            if (k >= trackBar1.Minimum && k < trackBar1.Maximum)
+            // Both bounds are inclusive, so a position exactly on the end frame stays there.
+            if (k >= trackBar1.Minimum && k <= trackBar1.Maximum)
             {
                 trackBar1.Value = k;
             }
@@ -684,7 +683,10 @@ namespace MotionViewII
                 e.Graphics.DrawEllipse(Pens.Black, rct);
                 rct.Inflate(3, 3);
                 gp.AddEllipse(rct);
+                Region old = PlayPause.Region;
                 PlayPause.Region = new Region(gp);
+                if (old != null)
+                    old.Dispose();
             }
         }
 

@@ -186,11 +186,10 @@ namespace MotionViewII
                 {
                     Directory.CreateDirectory(lessonFileName);
                 }
-                // The name uses the date plus a 12-hour time ("hhmmss") with no AM/PM marker. Two
-                // commentaries started at the same clock time on the same day, morning and
-                // afternoon, would get the same name.
+                // The name uses the date plus a 24-hour time ("HHmmss"), so a morning and an
+                // afternoon commentary of the same day never share it.
                 lessonFileName = Path.Combine(lessonFileName, "AVC-" + DateTime.Now.ToString("MMddyy")
-                    + "-" + DateTime.Now.ToString("hhmmss")
+                    + "-" + DateTime.Now.ToString("HHmmss")
                     + ".avi");
 
                 axVideoCapX1.CapFilename = lessonFileName;
@@ -216,7 +215,7 @@ namespace MotionViewII
                 vcap.AudioDeviceIndex = 0;
                 vcap.VideoDeviceIndex = -1;
                 // The narration is written beside the video as <name>.avi.wav. Both files are
-                // deleted once the commentary ends, whether or not it was compressed.
+                // deleted once the commentary ends, unless its compression gives no WMV.
                 vcap.CapFilename = lessonFileName + ".wav";
                 vcap.CaptureAudio = true;
                 vcap.PreviewAudio = false;
@@ -304,12 +303,11 @@ namespace MotionViewII
                     {
                         Application.DoEvents();
                     }
-                    // Both source files are removed after compression, whether or not the WMV
-                    // output exists.
-                    File.Delete(lessonFileName);
-                    File.Delete(lessonFileName + ".wav");
+                    // Both source files are removed only once the WMV output exists; else they stay.
                     if (File.Exists(outputCompFileName))
                     {
+                        File.Delete(lessonFileName);
+                        File.Delete(lessonFileName + ".wav");
                         if (MessageBox.Show(MotionViewII.Translate.your_new_a_v + "\n\n" + outputCompFileName + "." + "\n\n"
                             + MotionViewII.Translate.view_it_now, MotionViewII.Translate.open_a_v_commentary,
                             MessageBoxButtons.YesNo) == DialogResult.Yes)

@@ -562,9 +562,9 @@ namespace MotionViewII
             MotionControl.PlayerControl mpl = (MotionControl.PlayerControl)sender;
 
             showVideoManager(mpl);
-            // An empty selection or a folder was already handled inside showVideoManager, so there
-            // is nothing for this player to open.
-            if (vm.selectedFile == "")
+            // An empty or vanished selection or a folder was already handled inside
+            // showVideoManager, so there is nothing for this player to open.
+            if (!File.Exists(vm.selectedFile) && !Directory.Exists(vm.selectedFile))
             {
                 return;
             }
@@ -856,7 +856,7 @@ namespace MotionViewII
                 this.CaptureVideo.Cam[0].VideoPanel.Parent = this.Cam1Panel;
                 this.CaptureVideo.Cam[0].VideoPanel.BringToFront();
                 this.CaptureVideo.Cam[1].VideoPanel.Parent = this.Cam2Panel;
-                this.CaptureVideo.Cam[0].VideoPanel.BringToFront();
+                this.CaptureVideo.Cam[1].VideoPanel.BringToFront();
 
             }
         }

@@ -30,6 +30,7 @@ namespace MotionViewII
 
             // create a temp file for the strobed video
             string saveFile = Path.GetTempFileName() + ".avi";
+            File.Delete(Path.ChangeExtension(saveFile, null));
 
             axVideoCapX1.CapFilename = saveFile;
 
@@ -86,6 +87,7 @@ namespace MotionViewII
 
                 if (ss.canceled)
                 {
+                    ss.Dispose();
                     return;
                 }
                 // The chosen settings are remembered so the next strobe dialog opens with them.
@@ -161,6 +163,7 @@ namespace MotionViewII
                     trackBar1_Scroll(null, null);
                     Application.DoEvents();
 
+                    currentBmp.Dispose();
                     currentBmp = (Bitmap)axP.MPL_GetFrameAsIPic();
 
                     // Near the end there is no later frame within the track bar range. The
@@ -172,6 +175,7 @@ namespace MotionViewII
 
                         Application.DoEvents();
 
+                        newOriginalBmp.Dispose();
                         newOriginalBmp = (Bitmap)axP.MPL_GetFrameAsIPic();
                         // The current frame is the base and the next frame is the overlay, and the
                         // result goes into originalBmp. The redCountBmp array holds the frame that
@@ -198,8 +202,9 @@ namespace MotionViewII
                     currentFrame++;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, Translate.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             // This runs after a cancel or after any exception in the loop, so the capture file is
@@ -421,13 +426,14 @@ namespace MotionViewII
 
             int count = listBox1.Items.Count;
             // Matches are compared case-insensitively, and entry 0 (the new one) is kept. The
-            // count is reduced to follow each removal.
+            // count and the index are reduced to follow each removal.
             for (int i = 1; i < count; i++)
             {
                 if (listBox1.Items[i].ToString().ToLower().Equals(filename.ToLower()))
                 {
                     listBox1.Items.RemoveAt(i);
                     count--;
+                    i--;
                 }
             }
             // Selecting index 0 raises SelectedIndexChanged. That handler returns early because

@@ -136,6 +136,8 @@ namespace MotionViewII
             }
             catch
             {
+                // No trim runs and no TrimComplete comes: the caller finds no valid file.
+                this.Close();
             }
         }
 
