@@ -172,42 +172,12 @@ namespace MotionPlayerOcx
 
     internal sealed partial class __MotionPlayer_EventProvider
     {
-        event __MotionPlayer_VideoEndEventHandler __MotionPlayer_Event.VideoEnd { add { add_VideoEnd(value); } remove { RemoveSink(h => h.m_VideoEndDelegate, value); } }
-        event __MotionPlayer_MouseDownEventHandler __MotionPlayer_Event.MouseDown { add { add_MouseDown(value); } remove { RemoveSink(h => h.m_MouseDownDelegate, value); } }
-        event __MotionPlayer_MouseUpEventHandler __MotionPlayer_Event.MouseUp { add { add_MouseUp(value); } remove { RemoveSink(h => h.m_MouseUpDelegate, value); } }
-        event __MotionPlayer_MouseMoveEventHandler __MotionPlayer_Event.MouseMove { add { add_MouseMove(value); } remove { RemoveSink(h => h.m_MouseMoveDelegate, value); } }
+        event __MotionPlayer_VideoEndEventHandler __MotionPlayer_Event.VideoEnd { add { add_VideoEnd(value); } remove { remove_VideoEnd(value); } }
+        event __MotionPlayer_MouseDownEventHandler __MotionPlayer_Event.MouseDown { add { add_MouseDown(value); } remove { remove_MouseDown(value); } }
+        event __MotionPlayer_MouseUpEventHandler __MotionPlayer_Event.MouseUp { add { add_MouseUp(value); } remove { remove_MouseUp(value); } }
+        event __MotionPlayer_MouseMoveEventHandler __MotionPlayer_Event.MouseMove { add { add_MouseMove(value); } remove { remove_MouseMove(value); } }
         event __MotionPlayer_FullScreenLostEventHandler __MotionPlayer_Event.FullScreenLost { add { add_FullScreenLost(value); } remove { remove_FullScreenLost(value); } }
         event __MotionPlayer_LessonCompressionCompleteEventHandler __MotionPlayer_Event.LessonCompressionComplete { add { add_LessonCompressionComplete(value); } remove { remove_LessonCompressionComplete(value); } }
         event __MotionPlayer_LessonCompressionProgressEventHandler __MotionPlayer_Event.LessonCompressionProgress { add { add_LessonCompressionProgress(value); } remove { remove_LessonCompressionProgress(value); } }
-
-        /// <summary>
-        /// The same steps as remove_FullScreenLost for the events that have no remove_ method of
-        /// their own: the first sink whose delegate equals the handler is unadvised.
-        /// </summary>
-        private void RemoveSink(System.Func<__MotionPlayer_SinkHelper, System.Delegate> field, System.Delegate handler)
-        {
-            lock (this)
-            {
-                if (m_aEventSinkHelpers == null)
-                    return;
-                int count = m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    __MotionPlayer_SinkHelper helper = (__MotionPlayer_SinkHelper)m_aEventSinkHelpers[index];
-                    if (field(helper) != null && field(helper).Equals(handler))
-                    {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                        if (count <= 1)
-                        {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
-                        }
-                        break;
-                    }
-                }
-            }
-        }
     }
 }
