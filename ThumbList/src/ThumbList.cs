@@ -736,7 +736,7 @@ namespace ThumbList
             thisPic.MouseMove += new MouseEventHandler(this.thisPic_MouseMove);
             
 
-            toolTip1.SetToolTip(thisPic, Path.GetFileName(Path.GetFileName(thisPic.Tag.ToString())) + this.toolTipText);
+            toolTip1.SetToolTip(thisPic, Path.GetFileName(thisPic.Tag.ToString()) + this.toolTipText);
 
             thisPic.MouseDown += new MouseEventHandler(this.thisPic_MouseDown);
             thisPic.DoubleClick += new EventHandler(this.thisPic_DoubleClick);
