@@ -76,7 +76,7 @@ namespace ThumbnailCreator
         {
             // Turned off before the work starts so the tick runs only once.
             timer1.Enabled = false;
-            doit();
+            CreateThumbnailsAndExit();
         }
 
         private void Form1_Load(object sender, EventArgs e)
@@ -87,7 +87,7 @@ namespace ThumbnailCreator
 
         }
 
-        private void doit()
+        private void CreateThumbnailsAndExit()
         {
             string[] args = Environment.GetCommandLineArgs();
             // Index 0 is the program path, so 3 means a thumbnail folder and a video folder were
@@ -157,10 +157,8 @@ namespace ThumbnailCreator
 
         public bool CreateThumbnail(string video, bool forceNew)
         {
-            bool ret = false;
-
             if (!File.Exists(video))
-                return ret;
+                return false;
 
             string thumbnail = videoToThumb(video);
 
@@ -198,8 +196,7 @@ namespace ThumbnailCreator
             }
 
             // Also true when an existing preview was kept.
-            ret = File.Exists(thumbnail);
-            return ret;
+            return File.Exists(thumbnail);
         }
 
         public string videoToThumb(string video)
