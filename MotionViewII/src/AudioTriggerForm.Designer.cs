@@ -96,7 +96,7 @@ namespace MotionViewII
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "AudioTriggerForm";
             this.Text = "AudioTrigger";
-            this.VisibleChanged += new System.EventHandler(this.AudioTriggerForm_Load);
+            this.VisibleChanged += new System.EventHandler(this.AudioTriggerForm_VisibleChanged);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.AudioTriggerForm_FormClosing);
             this.panel1.ResumeLayout(false);
             this.ResumeLayout(false);
@@ -125,7 +125,7 @@ namespace MotionViewII
         /// Each time the dialog is shown, the trigger control is taken from where it is; the close
         /// box gives it back.
         /// </summary>
-        private void AudioTriggerForm_Load(object sender, EventArgs e)
+        private void AudioTriggerForm_VisibleChanged(object sender, EventArgs e)
         {
             if (!Visible || masterForm.axAudioTrigger1.Parent == this)
                 return;

@@ -90,7 +90,7 @@ namespace MotionViewII
 
             int iArrayElem = 0;
             const string STR_COMPRESSOR1 = @"ffdshow video codec"; 
-            foreach (string str in (VBA._Collection)this.axMotionCapture1.MCAP_CodecList)
+            foreach (string str in this.axMotionCapture1.MCAP_CodecList)
             {
                 if (String.Compare(str, 0, STR_COMPRESSOR1, 0, STR_COMPRESSOR1.Length, StringComparison.OrdinalIgnoreCase) == 0)
                 {
