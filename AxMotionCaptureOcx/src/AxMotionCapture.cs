@@ -1083,9 +1083,7 @@ namespace AxMotionCaptureOcx
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                // Unlike its siblings, this line reads the field without this., but it refers to
-                // the same backing field.
-                this.MouseDownXYEvent = ((__MotionCapture_MouseDownXYEventHandler)(System.Delegate.Combine(MouseDownXYEvent, value)));
+                this.MouseDownXYEvent = ((__MotionCapture_MouseDownXYEventHandler)(System.Delegate.Combine(this.MouseDownXYEvent, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
