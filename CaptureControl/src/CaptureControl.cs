@@ -109,7 +109,7 @@ namespace CaptureControl
 
              // List order must match the camera index that ConnectCamera passes, which is the
              // combo index minus one.
-             foreach (string camera in (VBA._Collection)axMotionCapture1.MCAP_CameraList)
+             foreach (string camera in axMotionCapture1.MCAP_CameraList)
              {
                  CameraList.Items.Add( camera );
              }
@@ -117,7 +117,7 @@ namespace CaptureControl
             CameraList.SelectedIndex = 0;
 
             AudioDeviceList.Items.Clear();
-            foreach( string device in (VBA._Collection)axMotionCapture1.MCAP_AudioDeviceList )
+            foreach( string device in axMotionCapture1.MCAP_AudioDeviceList )
             {
                 AudioDeviceList.Items.Add(device);
             }
@@ -152,7 +152,7 @@ namespace CaptureControl
             //
             // Fill Out Video Format List
             //
-            foreach (string format in (VBA._Collection)axMotionCapture1.MCAP_VideoFormatList)
+            foreach (string format in axMotionCapture1.MCAP_VideoFormatList)
             {
                 this.VideoDimensionsList.Items.Add(format);
             }
@@ -169,7 +169,7 @@ namespace CaptureControl
             //
             VideoInputList.Items.Clear();
             VideoInputList.Text = "";
-             foreach (string port in (VBA._Collection)axMotionCapture1.MCAP_VideoPortsList)
+             foreach (string port in axMotionCapture1.MCAP_VideoPortsList)
              {
                 this.VideoInputList.Items.Add(port);
              }
@@ -193,7 +193,7 @@ namespace CaptureControl
                 j = 0;
                 {
                     string tempStr = "ffdshow video codec";
-                    foreach (string codec in (VBA._Collection)axMotionCapture1.MCAP_CodecList)
+                    foreach (string codec in axMotionCapture1.MCAP_CodecList)
                     {
                         // A return of 0 means a prefix match, ignoring case. j counts each codec's
                         // position in MCAP_CodecList, so only the first match is chosen, by index.
@@ -210,7 +210,7 @@ namespace CaptureControl
                     AudioInputsList.Items.Clear();
                     AudioInputsList.SelectedIndex = -1;
 
-                    foreach (string port in (VBA._Collection)axMotionCapture1.MCAP_AudioInputList)
+                    foreach (string port in axMotionCapture1.MCAP_AudioInputList)
                     {
                         this.AudioInputsList.Items.Add(port);
                     }
@@ -241,15 +241,15 @@ namespace CaptureControl
         private void VideoDimensionsList_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             string sr = (string)VideoDimensionsList.SelectedItem;
-            string[] semiWH = sr.Split('x');
+            string[] widthHeight = sr.Split('x');
 
             // Until Load has set fullyLoaded, a selection is only shown and not applied. Items are
             // read as "WxH", so "640x480" gives width 640 and height 480.
             if (!this.fullyLoaded) return;
 
-            axMotionCapture1.MCAP_SetVideoFormat((short)VideoDimensionsList.SelectedIndex, semiWH[0], semiWH[1]);
-            axMotionCapture1.MCAP_VideoWidth = Convert.ToInt32(semiWH[0]);
-            axMotionCapture1.MCAP_VideoHeight = Convert.ToInt32(semiWH[1]);
+            axMotionCapture1.MCAP_SetVideoFormat((short)VideoDimensionsList.SelectedIndex, widthHeight[0], widthHeight[1]);
+            axMotionCapture1.MCAP_VideoWidth = Convert.ToInt32(widthHeight[0]);
+            axMotionCapture1.MCAP_VideoHeight = Convert.ToInt32(widthHeight[1]);
             VideoPanel_Resize(null,null);
         }
 
@@ -324,7 +324,7 @@ namespace CaptureControl
                 axMotionCapture1.Top = 0;
                 if (axMotionCapture1.MCAP_VideoWidth > 0 && axMotionCapture1.MCAP_VideoHeight > 0)
                 {
-                    double aspect = ((double)axMotionCapture1.MCAP_VideoWidth / (double)axMotionCapture1.MCAP_VideoHeight);
+                    double aspect = ((double)axMotionCapture1.MCAP_VideoWidth / axMotionCapture1.MCAP_VideoHeight);
                     if (twoCamsShown)
                     {
                         // Two-camera layout: a 605 px panel gives a width of 756. At 640/480 the
