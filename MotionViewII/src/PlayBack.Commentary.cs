@@ -171,7 +171,7 @@ namespace MotionViewII
                 int index = 0;
                 // Picks the first codec whose name contains "ffdshow video codec". If none is
                 // found, the codec index is left unchanged.
-                foreach (String codecName in (Collection)(Ucontrols[0].motionCapture.MCAP_CodecList))
+                foreach (String codecName in Ucontrols[0].motionCapture.MCAP_CodecList)
                 {
                     if (codecName.ToLower().Contains("ffdshow video codec"))
                     {

@@ -464,15 +464,15 @@ namespace MotionViewII
 
         private void thumbMaker_MenuEvent(object sender, ThumbList.ThumbList.ThumbListEventArgs e)
         {
-            if ((string)e.menuText == Translate.open_in_player_1)
+            if (e.menuText == Translate.open_in_player_1)
             {
                 userControl1.OpenFile(e.fileName);
             }
-            else if ((string)e.menuText == Translate.delete_file)
+            else if (e.menuText == Translate.delete_file)
             {
                 thumbMaker_DeleteFileEvent(sender, e);
             }
-            else if ((string)e.menuText == Translate.Rename)
+            else if (e.menuText == Translate.Rename)
             {
                 Rename dlg = new Rename();
                 dlg.canceled = true;

@@ -906,7 +906,7 @@ namespace MotionViewII
             toolStripStatusLabel1.Text = newText;
             // The elapsed time is counted from the trim start, in seconds; 50 frames of 40 ms each
             // is shown as 2.000s.
-            double Sec = (double)(trackBar1.Value - trackBar1.Minimum) * Ucontrols[0].axMotionPlayer1.MPL_FrameLenMS / 1000;
+            double Sec = (trackBar1.Value - trackBar1.Minimum) * Ucontrols[0].axMotionPlayer1.MPL_FrameLenMS / 1000;
             toolStripStatusLabel2.Text = Sec.ToString("0.000s");
             if (thumbMaker.ActiveFolder != "")
             {

@@ -108,14 +108,14 @@ namespace MotionViewII
 
 
             // Each panel's Tag holds the zero-based index of the player that is placed in it.
-            SplitVid1And2.Panel1.Tag = (int)0; // corresponds to player 1
-            SplitVid1And2.Panel2.Tag = (int)1; // corresponds to player 2
-            SplitVid3And4.Panel1.Tag = (int)2; // corresponds to player 3
-            SplitVid3And4.Panel2.Tag = (int)3; // corresponds to player 4
-            SplitVid5and6.Panel1.Tag = (int)4; // corresponds to player 5
-            SplitVid5and6.Panel2.Tag = (int)5; // corresponds to player 6
-            SplitVid7and8.Panel1.Tag = (int)6; // corresponds to player 7
-            SplitVid7and8.Panel2.Tag = (int)7; // corresponds to player 8
+            SplitVid1And2.Panel1.Tag = 0; // corresponds to player 1
+            SplitVid1And2.Panel2.Tag = 1; // corresponds to player 2
+            SplitVid3And4.Panel1.Tag = 2; // corresponds to player 3
+            SplitVid3And4.Panel2.Tag = 3; // corresponds to player 4
+            SplitVid5and6.Panel1.Tag = 4; // corresponds to player 5
+            SplitVid5and6.Panel2.Tag = 5; // corresponds to player 6
+            SplitVid7and8.Panel1.Tag = 6; // corresponds to player 7
+            SplitVid7and8.Panel2.Tag = 7; // corresponds to player 8
 
             // This sets the starting size before the splitters are adjusted and the window is
             // maximized at the end of loading.
@@ -445,7 +445,7 @@ namespace MotionViewII
                 if (fi.Length > 0)
                 {
                     axVideoCapX1.PlayerOpen(outputFile);
-                    if ((int)axVideoCapX1.PlayerGetLenMS() > 0)
+                    if (axVideoCapX1.PlayerGetLenMS() > 0)
                     {
                         isValid = true;
                     }

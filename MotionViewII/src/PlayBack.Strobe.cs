@@ -52,11 +52,11 @@ namespace MotionViewII
             axVideoCapX1.PlayerClose();
             axVideoCapX1.VideoDeviceIndex = -1;
             axVideoCapX1.DebugMode = 1;
-            axVideoCapX1.Width = (int)axP.MPL_VideoWidth;
-            axVideoCapX1.Height = (int)axP.MPL_VideoHeight;
+            axVideoCapX1.Width = axP.MPL_VideoWidth;
+            axVideoCapX1.Height = axP.MPL_VideoHeight;
             axVideoCapX1.UseVideoFilter = VIDEOCAPXLib.vcxUseVideoFilterEnum.usIIFVideoFilter;
             axVideoCapX1.PreviewScale = true;
-            axVideoCapX1.SetVideoFormat((int)axP.MPL_VideoWidth, (int)axP.MPL_VideoHeight);
+            axVideoCapX1.SetVideoFormat(axP.MPL_VideoWidth, axP.MPL_VideoHeight);
             axVideoCapX1.Preview = true;
 
             try
