@@ -56,7 +56,7 @@ namespace MotionViewII
                 {
                     IntPtr hdcSource = gfxScreen.GetHdc();
                     IntPtr hdcDest = gfxBmp.GetHdc();
-                    bool success = BitBlt(hdcDest, 0, 0, Width, Height, hdcSource, startLeft, startTop, (int)CopyPixelOperation.SourceCopy);
+                    BitBlt(hdcDest, 0, 0, Width, Height, hdcSource, startLeft, startTop, (int)CopyPixelOperation.SourceCopy);
                     // Both device contexts must be released before their Graphics objects are
                     // disposed.
                     gfxScreen.ReleaseHdc(hdcSource);
@@ -349,11 +349,10 @@ namespace MotionViewII
 
         private void lessonTimer_Tick(object sender, EventArgs e)
         {
-            DateTime dt2 = DateTime.Now;
             // Elapsed time since the last start or resume, in whole 100 ms steps. Ticks are 100
             // ns, so dividing by 10000 gives milliseconds and then by 100 gives tenths. Example:
             // 2.35 s elapsed is 23,500,000 ticks, which becomes 2350 ms and then 23.
-            long nextFrame = (dt2.Ticks - StartLessonTick) / 10000;
+            long nextFrame = (DateTime.Now.Ticks - StartLessonTick) / 10000;
             nextFrame = nextFrame / 100;
             Bitmap bmp_tmp = CaptureControl(SplitBase, lessonWidth, lessonHeight, 0, 0);
             IntPtr hBitmap = bmp_tmp.GetHbitmap();
@@ -388,8 +387,7 @@ namespace MotionViewII
         private void SnapShot_Click(object sender, EventArgs e)
         {
             PictureForm.PictureForm pf = new PictureForm.PictureForm();
-            Bitmap bmp_tmp = CaptureControl(SplitBase, SplitBase.Width, SplitBase.Height, 0, 0);
-            pf.pictureBox1.Image = bmp_tmp;
+            pf.pictureBox1.Image = CaptureControl(SplitBase, SplitBase.Width, SplitBase.Height, 0, 0);
             pf.Show();
         }
 

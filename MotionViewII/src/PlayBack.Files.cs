@@ -526,8 +526,7 @@ namespace MotionViewII
 
             // This refresh runs for every menu choice, including the early returns' siblings, but
             // not after an early return.
-            String sFolder = thumbMaker.ActiveFolder;
-            updateThumbList(sFolder, true);
+            updateThumbList(thumbMaker.ActiveFolder, true);
         }
 
         private void thumbMaker_DeleteFileEvent(object sender, ThumbList.ThumbList.ThumbListEventArgs e)

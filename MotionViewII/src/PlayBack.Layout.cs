@@ -571,7 +571,6 @@ namespace MotionViewII
             // The bar value is an offset, so BeginMoment is added back to get the absolute frame
             // for player 1.
             userControl1.SetFrame(trackBar1.Value + BeginMoment.Value);
-            double ms = userControl1.axMotionPlayer1.MPL_FrameLenMS;
             // This is the time of the chosen frame, in frame length units, measured from player
             // 1's sync moment. The other players use it to seek to the same moment relative to
             // their own sync points.

@@ -785,8 +785,7 @@ namespace MotionViewII
         {
             if (PlaybackCaptureBtn.Text != Translate.record)
             {
-                System.DateTime now = DateTime.Now;
-                TimeSpan difference = now.Subtract(captureStartTime);
+                TimeSpan difference = DateTime.Now.Subtract(captureStartTime);
                 Capture.Visible = false;
                 PlaybackCaptureBtn.Text = Translate.recording_video + "\n" + difference.Hours.ToString() + @":" + difference.Minutes.ToString() +
                                           @":" + difference.Seconds.ToString()

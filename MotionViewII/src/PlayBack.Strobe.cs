@@ -116,7 +116,6 @@ namespace MotionViewII
                 Bitmap originalBmp = (Bitmap)axP.MPL_GetFrameAsIPic();
                 Bitmap currentBmp = new Bitmap(originalBmp.Width, originalBmp.Height);
                 Bitmap newOriginalBmp = new Bitmap(originalBmp.Width, originalBmp.Height);
-                Color transparentColor = Color.Transparent;
 
 
                 int[,] redCountBmp = new int[originalBmp.Width, originalBmp.Height];
@@ -254,9 +253,6 @@ namespace MotionViewII
                 int width = Math.Min(baseBmp.Width, overlayBmp.Width);
                 int height = Math.Min(baseBmp.Height, overlayBmp.Height);
 
-                Color white = Color.White;
-                Color red = Color.Red;
-                Color transparentColor = Color.Transparent;
                 int skippingPixels = 0;
 
                 for (int x = 0; x < width; x++)
@@ -332,8 +328,6 @@ namespace MotionViewII
              ref Bitmap baseBmp, ref Bitmap overlayBmp, ref Bitmap outputBmp,
             ref int[,] permissionsBmp, bool rememberSurrounding, int currentFrame)
         {
-            Color transparentColor = Color.Transparent;
-
             outputBmp.SetPixel(x, y, overlayBmp.GetPixel(x, y));
             if (permissionsBmp != null)
                 permissionsBmp[x, y] = currentFrame;
