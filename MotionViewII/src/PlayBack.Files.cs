@@ -746,10 +746,10 @@ namespace MotionViewII
                     // before the end; with a 10000 ms clip at 33 ms frames BeginMoment becomes
                     // 7000 / 33 = 212. The sliders hold player 1's frames, so a longer clip in
                     // another player moves the begin no further than player 1's last frame.
-                    int secondsToSubtract = AutoSeek.SelectedIndex * 1000;
-                    if (active.axMotionPlayer1.MPL_TotalLenMS > secondsToSubtract)
+                    int msToSubtract = AutoSeek.SelectedIndex * 1000;
+                    if (active.axMotionPlayer1.MPL_TotalLenMS > msToSubtract)
                     {
-                        BeginMoment.Value = Math.Min(BeginMoment.Maximum, (int)((active.axMotionPlayer1.MPL_TotalLenMS - secondsToSubtract) / active.axMotionPlayer1.MPL_FrameLenMS));
+                        BeginMoment.Value = Math.Min(BeginMoment.Maximum, (int)((active.axMotionPlayer1.MPL_TotalLenMS - msToSubtract) / active.axMotionPlayer1.MPL_FrameLenMS));
                         BeginMoment_Scroll(null, null);
                     }
                 }

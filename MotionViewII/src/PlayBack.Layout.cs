@@ -278,7 +278,7 @@ namespace MotionViewII
             processingFilmStrip = true;
             // The trim start is temporarily set to zero so that each player's sync can be set
             // against the whole clip. It is put back once the strip is built.
-            int temp = BeginMoment.Value;
+            int savedBeginMoment = BeginMoment.Value;
             BeginMoment.Value = 0;
             BeginMoment_Scroll(null, null);
             if (fs == FilmStripType.none)
@@ -372,7 +372,7 @@ namespace MotionViewII
             }
             // The trim start is restored and its scroll handler is called again so that the
             // players pick up the original start.
-            BeginMoment.Value = temp;
+            BeginMoment.Value = savedBeginMoment;
             BeginMoment_Scroll(null, null);
             adjustSplitters();
             foreach (PlayerControl uc in Ucontrols)
@@ -571,13 +571,13 @@ namespace MotionViewII
             // The bar value is an offset, so BeginMoment is added back to get the absolute frame
             // for player 1.
             userControl1.SetFrame(trackBar1.Value + BeginMoment.Value);
-            // This is the time of the chosen frame, in frame length units, measured from player
+            // This is the time of the chosen frame, in milliseconds, measured from player
             // 1's sync moment. The other players use it to seek to the same moment relative to
             // their own sync points.
-            double TimeInSeconds = ((double)trackBar1.Value + BeginMoment.Value) * userControl1.axMotionPlayer1.MPL_FrameLenMS - userControl1.SyncMoment;
+            double TimeInMs = (trackBar1.Value + BeginMoment.Value) * userControl1.axMotionPlayer1.MPL_FrameLenMS - userControl1.SyncMoment;
             for (int i = 1; i < Ucontrols.Count(); ++i)
             {
-                Ucontrols[i].SetPosRelativeToSync(TimeInSeconds);
+                Ucontrols[i].SetPosRelativeToSync(TimeInMs);
             }
             if (Ucontrols[0].OverlayOpen)
             {

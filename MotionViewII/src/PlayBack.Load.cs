@@ -732,10 +732,10 @@ namespace MotionViewII
             // the selected index is the number of seconds. For example, with index 5, a 12000 ms
             // clip and 40 ms frames, BeginMoment becomes (12000 - 5000) / 40 = 175. Item 0 leaves
             // the range as it is.
-            int seconds = AutoSeek.SelectedIndex * 1000;
-            if (seconds > 0 && userControl1.axMotionPlayer1.MPL_TotalLenMS > seconds)
+            int milliseconds = AutoSeek.SelectedIndex * 1000;
+            if (milliseconds > 0 && userControl1.axMotionPlayer1.MPL_TotalLenMS > milliseconds)
             {
-                BeginMoment.Value = (int)((userControl1.axMotionPlayer1.MPL_TotalLenMS - seconds) / userControl1.axMotionPlayer1.MPL_FrameLenMS);
+                BeginMoment.Value = (int)((userControl1.axMotionPlayer1.MPL_TotalLenMS - milliseconds) / userControl1.axMotionPlayer1.MPL_FrameLenMS);
                 this.BeginMoment_Scroll(null, null);
             }
         }

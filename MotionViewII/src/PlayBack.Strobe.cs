@@ -118,7 +118,7 @@ namespace MotionViewII
                 Bitmap newOriginalBmp = new Bitmap(originalBmp.Width, originalBmp.Height);
 
 
-                int[,] redCountBmp = new int[originalBmp.Width, originalBmp.Height];
+                int[,] permissionsBmp = new int[originalBmp.Width, originalBmp.Height];
                 for (int x = 0; x < originalBmp.Width; x++)
                 {
                     for (int y = 0; y < originalBmp.Height; y++)
@@ -127,7 +127,7 @@ namespace MotionViewII
                         // < currentFrame - strobeStickiness" (-s < 1 - s) passes everywhere. Once
                         // written, a pixel stores its frame number and stays locked for the next
                         // strobeStickiness frames.
-                        redCountBmp[x, y] = -strobeStickiness;
+                        permissionsBmp[x, y] = -strobeStickiness;
                     }
                 }
 
@@ -177,9 +177,9 @@ namespace MotionViewII
                         newOriginalBmp.Dispose();
                         newOriginalBmp = (Bitmap)axP.MPL_GetFrameAsIPic();
                         // The current frame is the base and the next frame is the overlay, and the
-                        // result goes into originalBmp. The redCountBmp array holds the frame that
+                        // result goes into originalBmp. The permissionsBmp array holds the frame that
                         // last wrote each pixel.
-                        CompareAndMergeBitmaps(ref currentBmp, ref newOriginalBmp, ref originalBmp, ref redCountBmp, true, sensitivity, lastRange, currentFrame);
+                        CompareAndMergeBitmaps(ref currentBmp, ref newOriginalBmp, ref originalBmp, ref permissionsBmp, true, sensitivity, lastRange, currentFrame);
                     }
                     // This stops when the user cancels or closes the progress dialog. Frames
                     // already added stay in the capture file.
